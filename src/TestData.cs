@@ -9,7 +9,6 @@ namespace ChartTest
   public class TestData : DataTable
   {
     public TestData()
-      : base( )
     {
       // The columns are added without a type, so they hold strings, and the integers assigned
       // below are stored as text.
