@@ -1,5 +1,4 @@
 using System.Data;
-using System.Xml.Serialization;
 namespace ChartTest
 {
   /// <summary>
